@@ -14,7 +14,7 @@ namespace Calculator
     private Stack<StackValue> calcStack = new Stack<StackValue>();
     /// <summary>
     /// Set by the memory keys. While it is set, the next digit typed onto a NUM replaces that
-    /// number instead of extending it. Only that digit press clears it.
+    /// number instead of extending it. The next digit press clears it, wherever it lands.
     /// </summary>
     private Boolean memoryPressed = false;
     /// <summary>
@@ -269,6 +269,11 @@ namespace Calculator
         }
       }
 
+      if (bType == ButtonType.NUM)
+      {
+        this.memoryPressed = false;
+      }
+
       if (bType == ButtonType.MEMORY)
       {
         CalcButton cb = (CalcButton)btn.Tag;
@@ -288,26 +293,22 @@ namespace Calculator
         }
         else if (cb.Tag == "MR")
         {
-          // MR replaces a NUM operand, or supplies the second operand after an operator. On an
-          // empty stack or with DOT on top nothing is shown or pushed, but the flag is still set.
-          if (calcStack.Count > 0)
+          // MR replaces a NUM operand, or supplies the number on an empty stack or after an
+          // operator. With DOT on top nothing is shown or pushed, but the flag is still set.
+          if (calcStack.Count > 0 && calcStack.Peek().BType == ButtonType.NUM)
           {
-            StackValue value = calcStack.Peek();
-            if (value.BType == ButtonType.NUM)
-            {
-              StackValue portion = calcStack.Pop();
-              this.display(this.memoryValue);
-              portion.Value = this.memoryValue;
-              calcStack.Push(portion);
-            }
-            else if (value.BType == ButtonType.OP)
-            {
-              StackValue portion = new StackValue();
-              portion.BType = ButtonType.NUM;
-              portion.Value = this.memoryValue;
-              this.display(this.memoryValue);
-              calcStack.Push(portion);
-            }
+            StackValue portion = calcStack.Pop();
+            this.display(this.memoryValue);
+            portion.Value = this.memoryValue;
+            calcStack.Push(portion);
+          }
+          else if (calcStack.Count == 0 || calcStack.Peek().BType == ButtonType.OP)
+          {
+            StackValue portion = new StackValue();
+            portion.BType = ButtonType.NUM;
+            portion.Value = this.memoryValue;
+            this.display(this.memoryValue);
+            calcStack.Push(portion);
           }
           this.memoryPressed = true;
           return;
@@ -406,7 +407,7 @@ namespace Calculator
 
       if (bType == ButtonType.CANCEL)
       {
-        // C empties only the pending calculation. memoryValue and memoryPressed keep their values.
+        // C empties only the pending calculation. memoryValue keeps its value.
         while (calcStack.Count != 0)
         {
           calcStack.Pop();
@@ -568,10 +569,10 @@ namespace Calculator
             StackValue value = calcStack.Peek();
             if (value.BType == ButtonType.NUM)
             {
-              // Digits extend a number arithmetically: 12 followed by 3 gives 12 * 10 + 3 = 123.
-              // The text comes back from double.ToString, so a leading zero vanishes and 0
-              // followed by 7 gives 7.
-              double intValue = Convert.ToDouble(value.Value) * 10 + Convert.ToDouble(cb.C.ToString());
+              // Digits extend a number's text: 12 followed by 3 gives 123, and -5 followed by 3
+              // gives -53. The text comes back from double.ToString, so a leading zero vanishes
+              // and 0 followed by 7 gives 7.
+              double intValue = Convert.ToDouble(value.Value + cb.C.ToString());
               calcStack.Pop();
               StackValue stackValue = new StackValue();
               stackValue.BType = ButtonType.NUM;

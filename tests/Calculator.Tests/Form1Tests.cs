@@ -53,6 +53,12 @@ namespace Calculator.Tests
     }
 
     [Fact]
+    public void DigitsExtendNegativeNumber()
+    {
+      Assert.Equal("-53", clickNew("5 +/- 3"));
+    }
+
+    [Fact]
     public void Compute()
     {
       Assert.Equal("5", clickNew("8 - 3 ="));
@@ -97,6 +103,32 @@ namespace Calculator.Tests
     public void BackLeavesResultAlone()
     {
       Assert.Equal("15", clickNew("1 2 + 3 = <--"));
+    }
+
+    [Fact]
+    public void Memory()
+    {
+      using (Form1 form = new Form1())
+      {
+        form.Show();
+        Assert.Equal("11", click(form, "9 MS C 2 M+ C MR"));
+        Assert.Equal("8", click(form, "3 M- MR"));
+        Assert.Equal("0", click(form, "MC C MR"));
+      }
+    }
+
+    [Fact]
+    public void OnlyTheNextDigitAfterMemoryKeyStartsFresh()
+    {
+      Assert.Equal("17", clickNew("5 MS C 1 2 + MR ="));
+      Assert.Equal("39", clickNew("5 MS + 3 4 ="));
+      Assert.Equal("78", clickNew("4 2 MR 7 8"));
+    }
+
+    [Fact]
+    public void RecallOnEmptyStack()
+    {
+      Assert.Equal("6", clickNew("5 MS C MR + 1 ="));
     }
 
     [Fact]
