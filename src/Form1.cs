@@ -278,16 +278,16 @@ namespace Calculator
       {
         CalcButton cb = (CalcButton)btn.Tag;
         // M+ and M- read the screen text, not the stack, so they act on whatever was last shown,
-        // results included.
+        // results included. A blank or dot-only screen counts as 0.
         if (cb.Tag == "M+")
         {
-          this.memoryValue = (Convert.ToDouble(this.memoryValue) + Convert.ToDouble(this.rhtTxtScreen.Text)).ToString();
+          this.memoryValue = (Convert.ToDouble(this.memoryValue) + (Double.TryParse(this.rhtTxtScreen.Text, out double shown) ? shown : 0)).ToString();
           this.memoryPressed = true;
           return;
         }
         else if (cb.Tag == "M-")
         {
-          this.memoryValue = (Convert.ToDouble(this.memoryValue) - Convert.ToDouble(this.rhtTxtScreen.Text)).ToString();
+          this.memoryValue = (Convert.ToDouble(this.memoryValue) - (Double.TryParse(this.rhtTxtScreen.Text, out double shown) ? shown : 0)).ToString();
           this.memoryPressed = true;
           return;
         }
@@ -323,7 +323,7 @@ namespace Calculator
           StackValue value = calcStack.Peek();
           if (value.BType == ButtonType.NUM)
           {
-            this.memoryValue = this.rhtTxtScreen.Text;
+            this.memoryValue = value.Value;
             this.memoryPressed = true;
             return;
           }
@@ -435,7 +435,7 @@ namespace Calculator
         }
 
         // Before = or an operator, a DOT entry becomes a NUM with the same text, because the steps
-        // below compute only from NUM and OP entries.
+        // below compute only from NUM and OP entries. A lone dot becomes 0. so that it parses.
         if (bType == ButtonType.OP || bType == ButtonType.EQUALTO)
         {
           if (calcStack.Count > 0)
@@ -447,7 +447,7 @@ namespace Calculator
               StackValue sVal = calcStack.Pop();
               StackValue val = new StackValue();
               val.BType = ButtonType.NUM;
-              val.Value = sVal.Value.ToString();
+              val.Value = sVal.Value == "." ? "0." : sVal.Value.ToString();
               calcStack.Push(val);
             }
           }
@@ -570,13 +570,13 @@ namespace Calculator
             if (value.BType == ButtonType.NUM)
             {
               // Digits extend a number's text: 12 followed by 3 gives 123, and -5 followed by 3
-              // gives -53. The text comes back from double.ToString, so a leading zero vanishes
-              // and 0 followed by 7 gives 7.
+              // gives -53. The text comes back from double.ToString without an exponent, so a
+              // leading zero vanishes, 0 followed by 7 gives 7, and a 17th digit still appends.
               double intValue = Convert.ToDouble(value.Value + cb.C.ToString());
               calcStack.Pop();
               StackValue stackValue = new StackValue();
               stackValue.BType = ButtonType.NUM;
-              stackValue.Value = intValue.ToString();
+              stackValue.Value = intValue.ToString("0.###############");
               calcStack.Push(stackValue);
               this.display(stackValue.Value.ToString());
             }

@@ -50,6 +50,7 @@ namespace Calculator.Tests
     {
       Assert.Equal("12.5", clickNew("1 2 . 5"));
       Assert.Equal("-42", clickNew("4 2 +/-"));
+      Assert.Equal("12345678912345700", clickNew("1 2 3 4 5 6 7 8 9 1 2 3 4 5 6 7 8"));
     }
 
     [Fact]
@@ -62,6 +63,7 @@ namespace Calculator.Tests
     public void Compute()
     {
       Assert.Equal("5", clickNew("8 - 3 ="));
+      Assert.Equal("5", clickNew("5 + . ="));
     }
 
     [Fact]
@@ -113,6 +115,8 @@ namespace Calculator.Tests
         form.Show();
         Assert.Equal("11", click(form, "9 MS C 2 M+ C MR"));
         Assert.Equal("8", click(form, "3 M- MR"));
+        Assert.Equal("8", click(form, "C M+ . M- C MR"));
+        Assert.Equal("1", click(form, "C . = MS C 1 M+ MR"));
         Assert.Equal("0", click(form, "MC C MR"));
       }
     }
