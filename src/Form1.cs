@@ -435,7 +435,7 @@ namespace Calculator
         }
 
         // Before = or an operator, a DOT entry becomes a NUM with the same text, because the steps
-        // below compute only from NUM and OP entries. A lone dot becomes 0. so that it parses.
+        // below compute only from NUM and OP entries. A lone dot becomes "0." so that it parses.
         if (bType == ButtonType.OP || bType == ButtonType.EQUALTO)
         {
           if (calcStack.Count > 0)
