@@ -169,7 +169,7 @@ namespace Calculator
       this.btnBack.TabIndex = 15;
       this.btnBack.Text = "<--";
       this.btnBack.UseVisualStyleBackColor = true;
-      this.btnBack.Click += new System.EventHandler(this.btnCE_Click);
+      this.btnBack.Click += new System.EventHandler(this.btnBack_Click);
       // 
       // btnStar
       // 

@@ -760,7 +760,7 @@ namespace Calculator
       this.getClickedButton(sender, e);
     }
 
-    private void btnCE_Click(object sender, EventArgs e)
+    private void btnBack_Click(object sender, EventArgs e)
     {
       this.getClickedButton(sender, e);
     }
