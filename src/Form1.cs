@@ -422,7 +422,6 @@ namespace Calculator
         {
           if (calcStack.Count > 0)
           {
-            CalcButton cb = (CalcButton)btn.Tag;
             StackValue value = calcStack.Peek();
             if (value.BType == ButtonType.NUM)
             {
@@ -440,7 +439,6 @@ namespace Calculator
         {
           if (calcStack.Count > 0)
           {
-            CalcButton cb = (CalcButton)btn.Tag;
             StackValue value = calcStack.Peek();
             if (value.BType == ButtonType.DOT)
             {
@@ -467,7 +465,6 @@ namespace Calculator
           }
           else
           {
-            CalcButton cb = (CalcButton)btn.Tag;
             StackValue value = calcStack.Peek();
             if (value.BType == ButtonType.NUM)
             {
@@ -518,7 +515,6 @@ namespace Calculator
           {
             return;
           }
-          CalcButton cb = (CalcButton)btn.Tag;
           StackValue value = calcStack.Peek();
           // For a number followed by an operator and then =, the number is used as both operands,
           // so 5 * = shows 25.
