@@ -445,7 +445,7 @@ namespace Calculator
               StackValue sVal = calcStack.Pop();
               StackValue val = new StackValue();
               val.BType = ButtonType.NUM;
-              val.Value = sVal.Value == "." ? "0." : sVal.Value.ToString();
+              val.Value = sVal.Value == "." ? "0." : sVal.Value;
               calcStack.Push(val);
             }
           }
@@ -574,7 +574,7 @@ namespace Calculator
               stackValue.BType = ButtonType.NUM;
               stackValue.Value = intValue.ToString("0.###############");
               calcStack.Push(stackValue);
-              this.display(stackValue.Value.ToString());
+              this.display(stackValue.Value);
             }
             else if (value.BType == ButtonType.OP)
             {
@@ -642,21 +642,21 @@ namespace Calculator
     {
       StackValue finalValue = new StackValue();
       finalValue.BType = ButtonType.NUM;
-      if (operatorValue.Value.ToString().Equals("/"))
+      if (operatorValue.Value.Equals("/"))
       {
-        finalValue.Value = (Convert.ToDouble(firstValue.Value.ToString()) / Convert.ToDouble(secondValue.Value.ToString())).ToString();
+        finalValue.Value = (Convert.ToDouble(firstValue.Value) / Convert.ToDouble(secondValue.Value)).ToString();
       }
-      else if (operatorValue.Value.ToString().Equals("*"))
+      else if (operatorValue.Value.Equals("*"))
       {
-        finalValue.Value = (Convert.ToDouble(firstValue.Value.ToString()) * Convert.ToDouble(secondValue.Value.ToString())).ToString();
+        finalValue.Value = (Convert.ToDouble(firstValue.Value) * Convert.ToDouble(secondValue.Value)).ToString();
       }
-      else if (operatorValue.Value.ToString().Equals("+"))
+      else if (operatorValue.Value.Equals("+"))
       {
-        finalValue.Value = (Convert.ToDouble(firstValue.Value.ToString()) + Convert.ToDouble(secondValue.Value.ToString())).ToString();
+        finalValue.Value = (Convert.ToDouble(firstValue.Value) + Convert.ToDouble(secondValue.Value)).ToString();
       }
-      else if (operatorValue.Value.ToString().Equals("-"))
+      else if (operatorValue.Value.Equals("-"))
       {
-        finalValue.Value = (Convert.ToDouble(firstValue.Value.ToString()) - Convert.ToDouble(secondValue.Value.ToString())).ToString();
+        finalValue.Value = (Convert.ToDouble(firstValue.Value) - Convert.ToDouble(secondValue.Value)).ToString();
       }
       return finalValue;
     }
