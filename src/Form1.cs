@@ -378,16 +378,13 @@ namespace Calculator
           }
           else
           {
-            String intValue = sVal.Value;
             // A minus sign with one digit, such as -7, also becomes 0 instead of a lone minus
             // sign.
-            if (intValue.Length == 2)
+            if (sVal.Value.Length == 2)
             {
-              char[] array = intValue.ToCharArray();
-              if (array[0].Equals('-'))
+              if (sVal.Value[0].Equals('-'))
               {
-                String val = "0";
-                sVal.Value = val;
+                sVal.Value = "0";
                 calcStack.Push(sVal);
                 this.display(sVal.Value);
                 return;
@@ -396,8 +393,7 @@ namespace Calculator
 
             // Otherwise the last character is dropped: 12.5 becomes 12., and a DOT entry keeps its
             // type.
-            String newStrValue = intValue.Substring(0, intValue.Length - 1);
-            sVal.Value = newStrValue;
+            sVal.Value = sVal.Value.Substring(0, sVal.Value.Length - 1);
             calcStack.Push(sVal);
             this.display(sVal.Value);
             return;
