@@ -530,12 +530,12 @@ namespace Calculator
             // result is flagged so that the next digit or dot starts over and Back skips it.
             if (calcStack.Count > 2)
             {
-              StackValue stackValue1 = calcStack.Pop();
+              StackValue secondValue = calcStack.Pop();
               StackValue operation = calcStack.Pop();
-              StackValue stackValue2 = calcStack.Pop();
+              StackValue firstValue = calcStack.Pop();
               // The top entry is the second operand and is passed first. For 8 - 3 the pops give
               // 3, -, 8, and the result is 5.
-              StackValue stackValue = this.getFinalValue(stackValue1, operation, stackValue2);
+              StackValue stackValue = this.getFinalValue(secondValue, operation, firstValue);
               this.display(stackValue.Value);
               stackValue.FromEqualTo = true;
               calcStack.Push(stackValue);
@@ -564,11 +564,11 @@ namespace Calculator
               // Digits extend a number's text: 12 followed by 3 gives 123, and -5 followed by 3
               // gives -53. The text comes back from double.ToString without an exponent, so a
               // leading zero vanishes, 0 followed by 7 gives 7, and a 17th digit still appends.
-              double intValue = Convert.ToDouble(value.Value + cb.C.ToString());
+              double number = Convert.ToDouble(value.Value + cb.C.ToString());
               calcStack.Pop();
               StackValue stackValue = new StackValue();
               stackValue.BType = ButtonType.NUM;
-              stackValue.Value = intValue.ToString("0.###############");
+              stackValue.Value = number.ToString("0.###############");
               calcStack.Push(stackValue);
               this.display(stackValue.Value);
             }
